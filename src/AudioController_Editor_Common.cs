@@ -1,0 +1,5 @@
+using UnityEngine;
+#if UNITY_EDITOR
+	using UnityEditor;
+	using System.IO.IsolatedStorage;
+#endif
